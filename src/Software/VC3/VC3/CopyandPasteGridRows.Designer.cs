@@ -1,0 +1,184 @@
+namespace VC3PLUS
+{
+    partial class CopyandPasteGridRows
+    {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.label1 = new System.Windows.Forms.Label();
+            this.upDownFrom = new System.Windows.Forms.NumericUpDown();
+            this.label2 = new System.Windows.Forms.Label();
+            this.upDownTo = new System.Windows.Forms.NumericUpDown();
+            this.label3 = new System.Windows.Forms.Label();
+            this.upDownPaste = new System.Windows.Forms.NumericUpDown();
+            this.buttonOK = new System.Windows.Forms.Button();
+            this.buttonCancel = new System.Windows.Forms.Button();
+            ((System.ComponentModel.ISupportInitialize)(this.upDownFrom)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.upDownTo)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.upDownPaste)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // label1
+            // 
+            this.label1.AutoSize = true;
+            this.label1.Location = new System.Drawing.Point(12, 17);
+            this.label1.Name = "label1";
+            this.label1.Size = new System.Drawing.Size(100, 13);
+            this.label1.TabIndex = 0;
+            this.label1.Text = "Copy From Step";
+            // 
+            // upDownFrom
+            // 
+            this.upDownFrom.Location = new System.Drawing.Point(150, 15);
+            this.upDownFrom.Minimum = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.upDownFrom.Name = "upDownFrom";
+            this.upDownFrom.Size = new System.Drawing.Size(126, 20);
+            this.upDownFrom.TabIndex = 1;
+            this.upDownFrom.Value = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            // 
+            // label2
+            // 
+            this.label2.AutoSize = true;
+            this.label2.Location = new System.Drawing.Point(12, 47);
+            this.label2.Name = "label2";
+            this.label2.Size = new System.Drawing.Size(100, 13);
+            this.label2.TabIndex = 2;
+            this.label2.Text = "Copy To Step";
+            // 
+            // upDownTo
+            // 
+            this.upDownTo.Location = new System.Drawing.Point(150, 45);
+            this.upDownTo.Minimum = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.upDownTo.Name = "upDownTo";
+            this.upDownTo.Size = new System.Drawing.Size(126, 20);
+            this.upDownTo.TabIndex = 3;
+            this.upDownTo.Value = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            // 
+            // label3
+            // 
+            this.label3.AutoSize = true;
+            this.label3.Location = new System.Drawing.Point(12, 77);
+            this.label3.Name = "label3";
+            this.label3.Size = new System.Drawing.Size(100, 13);
+            this.label3.TabIndex = 4;
+            this.label3.Text = "Paste At Step";
+            // 
+            // upDownPaste
+            // 
+            this.upDownPaste.Location = new System.Drawing.Point(150, 75);
+            this.upDownPaste.Minimum = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.upDownPaste.Name = "upDownPaste";
+            this.upDownPaste.Size = new System.Drawing.Size(126, 20);
+            this.upDownPaste.TabIndex = 5;
+            this.upDownPaste.Value = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            // 
+            // buttonOK
+            // 
+            this.buttonOK.DialogResult = System.Windows.Forms.DialogResult.OK;
+            this.buttonOK.Location = new System.Drawing.Point(120, 115);
+            this.buttonOK.Name = "buttonOK";
+            this.buttonOK.Size = new System.Drawing.Size(75, 23);
+            this.buttonOK.TabIndex = 6;
+            this.buttonOK.Text = "OK";
+            this.buttonOK.UseVisualStyleBackColor = true;
+            this.buttonOK.Click += new System.EventHandler(this.buttonOK_Click);
+            // 
+            // buttonCancel
+            // 
+            this.buttonCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.buttonCancel.Location = new System.Drawing.Point(201, 115);
+            this.buttonCancel.Name = "buttonCancel";
+            this.buttonCancel.Size = new System.Drawing.Size(75, 23);
+            this.buttonCancel.TabIndex = 7;
+            this.buttonCancel.Text = "Cancel";
+            this.buttonCancel.UseVisualStyleBackColor = true;
+            // 
+            // CopyandPasteGridRows
+            // 
+            this.AcceptButton = this.buttonOK;
+            this.CancelButton = this.buttonCancel;
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(290, 150);
+            this.Controls.Add(this.buttonCancel);
+            this.Controls.Add(this.buttonOK);
+            this.Controls.Add(this.upDownPaste);
+            this.Controls.Add(this.label3);
+            this.Controls.Add(this.upDownTo);
+            this.Controls.Add(this.label2);
+            this.Controls.Add(this.upDownFrom);
+            this.Controls.Add(this.label1);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
+            this.MaximizeBox = false;
+            this.MinimizeBox = false;
+            this.Name = "CopyandPasteGridRows";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.Text = "Copy and Paste";
+            this.VisibleChanged += new System.EventHandler(this.CopyandPasteGridRows_VisibleChanged);
+            ((System.ComponentModel.ISupportInitialize)(this.upDownFrom)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.upDownTo)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.upDownPaste)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        #endregion
+
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.NumericUpDown upDownFrom;
+        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.NumericUpDown upDownTo;
+        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.NumericUpDown upDownPaste;
+        private System.Windows.Forms.Button buttonOK;
+        private System.Windows.Forms.Button buttonCancel;
+    }
+}

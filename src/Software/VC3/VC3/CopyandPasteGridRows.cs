@@ -1,0 +1,34 @@
+using System;
+using System.Windows.Forms;
+
+namespace VC3PLUS
+{
+    public partial class CopyandPasteGridRows : Form
+    {
+        private MainForm mainForm;
+
+        public CopyandPasteGridRows(MainForm mainForm)
+        {
+            this.mainForm = mainForm;
+            InitializeComponent();
+        }
+
+        private void CopyandPasteGridRows_VisibleChanged(object sender, EventArgs e)
+        {
+            if (!Visible)
+                return;
+            mainForm.gridOperationConfirmed = false;
+            upDownFrom.Maximum = mainForm.currentRowCounts - 1;
+            upDownTo.Maximum = mainForm.currentRowCounts - 1;
+            upDownPaste.Maximum = mainForm.currentRowCounts;
+        }
+
+        private void buttonOK_Click(object sender, EventArgs e)
+        {
+            mainForm.CopyRowFromSequenceNumber = (int)upDownFrom.Value;
+            mainForm.CopyRowToSequenceNumber = (int)upDownTo.Value;
+            mainForm.newRowSequenceNumber = (int)upDownPaste.Value;
+            mainForm.gridOperationConfirmed = true;
+        }
+    }
+}
