@@ -1853,7 +1853,7 @@ namespace VC3PLUS
             if (e.ColumnIndex == 3 && e.RowIndex == -1)
             {
                
-                Image img = Image.FromFile(@"G:\OctaflowIII_Software\Software\VC3\Resource\Trig_header.png");
+                Image img = Resources.Trig_header;
                 img = new Bitmap(img, grid1.ColumnHeadersHeight, grid1.ColumnHeadersHeight);//overkill, but the simplest way to make it square
                 Rectangle r1 = new Rectangle(e.CellBounds.Left + e.CellBounds.Width - grid1.ColumnHeadersHeight, 0,
                                               grid1.ColumnHeadersHeight, grid1.ColumnHeadersHeight);
