@@ -18,14 +18,14 @@ namespace CyUSB
         public byte Threshold, Pressure;
         public int FirmwareBytes;
         public List<byte[]> Steps = new List<byte[]>();
-        public readonly Dictionary<byte, byte[]> LastReports = new Dictionary<byte, byte[]>();
+        public readonly List<byte[]> Received = new List<byte[]>();//every report, the last of an id is its value
 
         private List<byte[]> loading = new List<byte[]>();
         private readonly Stopwatch clock = new Stopwatch();
 
         public void Receive(byte[] report)
         {
-            LastReports[report[0]] = report;
+            Received.Add(report);
             int valve = 1 << (report[1] & 15);
             switch (report[0])
             {
