@@ -156,6 +156,15 @@ namespace VC3.Tests
             });
             Click("toolStripLoadForm");
             Assert.That(message, Does.Contain("made for 8 channel manifold"));
+
+            File.WriteAllText(file, "4\n1,2000,false,None,high\n");
+            OnModal(dialog =>
+            {
+                OnModal(box => { message = Message(box); Press(box, "OK"); });
+                ChooseFile(dialog, file);
+            });
+            Click("toolStripLoadForm");
+            Assert.That(message, Does.StartWith("Could not read file from disk."));
             File.Delete(file);
         }
 

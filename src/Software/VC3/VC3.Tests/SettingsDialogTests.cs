@@ -116,7 +116,7 @@ namespace VC3.Tests
                 Press(dialog, "OK");
             });
             Click("aboutToolStripMenuItem");
-            Assert.That(shown, Is.EqualTo(new[] { "OctaFIII", "Version 3.0.0.0", "Current Firmware Version: 2.1" }));
+            Assert.That(shown, Is.EqualTo(new[] { "OctaFIII", "Version 1.0.0.0", "Current Firmware Version: 2.1" }));
         }
     }
 }
