@@ -53,7 +53,7 @@ namespace CyUSB
                 {
                     Latching = Momentary = Ttl = false;
                     Valves = 0;
-                    Sequence(new byte[] { 3, 4 });
+                    Stop();
                 }
             }
             else if (code == 1) Ttl = !Ttl;
@@ -81,8 +81,14 @@ namespace CyUSB
                     break;
                 case 2: Paused = Executing; clock.Stop(); break;
                 case 3: Paused = false; if (Executing) clock.Start(); break;
-                case 4: Executing = Paused = false; clock.Reset(); break;
+                case 4: Stop(); break;
             }
+        }
+
+        private void Stop()
+        {
+            Executing = Paused = false;
+            clock.Reset();
         }
 
         private static long Ms(byte[] report, int at)
@@ -98,7 +104,7 @@ namespace CyUSB
             {
                 long t = clock.ElapsedMilliseconds;
                 for (Step = 0; Step < Steps.Count && (t -= Ms(Steps[Step], 5) + Ms(Steps[Step], 9)) >= 0; Step++) { }
-                if (Step == Steps.Count) Sequence(new byte[] { 3, 4 });
+                if (Step == Steps.Count) Stop();
                 else valves = 1 << Steps[Step][3];
             }
             byte[] status = new byte[65];
