@@ -1,5 +1,4 @@
 using System;
-using System.Drawing;
 using System.Windows.Forms;
 
 namespace VC3PLUS
@@ -14,35 +13,23 @@ namespace VC3PLUS
     }
 
     //Controls[0] is the button, Controls[1] the lamp that StatusUpdate lights
-    public class FunctionButton : UserControl
+    public class FunctionButton : LampSlot
     {
         private USBHID hid;
         private EnumFuctionButton function;
 
         public FunctionButton(USBHID hid, EnumFuctionButton function)
+            : base(new Button())
         {
             this.hid = hid;
             this.function = function;
-            Button button = new Button();
-            button.Text = function.ToString();
-            button.Dock = DockStyle.Top;
-            button.Click += new EventHandler(this.button_Click);
-            this.Controls.Add(button);
-            this.Controls.Add(new LedBulb());
+            Controls[0].Text = function.ToString();
+            Controls[0].Click += new EventHandler(this.button_Click);
         }
 
         private void button_Click(object sender, EventArgs e)
         {
             hid.ButtonPress(0, (byte)function);
-        }
-
-        //one slot of the manual button panel
-        protected override void OnParentChanged(EventArgs e)
-        {
-            base.OnParentChanged(e);
-            if (Parent != null)
-                this.Size = new Size(Parent.Width / 12, 70);
-            Controls[1].Location = new Point((Width - Controls[1].Width) / 2, 35);
         }
     }
 }
