@@ -1,5 +1,6 @@
 using System;
 using System.Diagnostics;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -56,6 +57,17 @@ namespace VC3.Tests
                 Application.DoEvents();
                 Thread.Sleep(5);
             }
+        }
+
+        protected static string Example
+        {
+            get { return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "4chanl_Examples", "Example.csv"); }
+        }
+
+        protected void Load(string path)
+        {
+            OnModal(dialog => ChooseFile(dialog, path));
+            Click("toolStripLoadForm");
         }
 
         protected T Field<T>(string name)
@@ -120,10 +132,14 @@ namespace VC3.Tests
             modal.Controls.OfType<Button>().First(b => b.Text == text).PerformClick();
         }
 
-        //the text a message box shows
-        protected static string Message(Form box)
+        //reads the text of the next message box and presses its OK
+        protected void OnMessageBox(Action<string> read)
         {
-            return (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
+            OnModal(box =>
+            {
+                read((string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
+                Press(box, "OK");
+            });
         }
 
         protected static void ChooseFile(Form fileDialog, string path)

@@ -1,5 +1,3 @@
-using System;
-using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using NUnit.Framework;
@@ -8,12 +6,6 @@ namespace VC3.Tests
 {
     public class GridDialogTests : FormDriver
     {
-        private void LoadExample()
-        {
-            OnModal(dialog => ChooseFile(dialog, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "4chanl_Examples", "Example.csv")));
-            Click("toolStripLoadForm");
-        }
-
         private int[] Valves()
         {
             Assert.That(form.GridDataList.Select(r => r.SequenceNumber), Is.EqualTo(Enumerable.Range(1, form.GridDataList.Count)));
@@ -52,7 +44,7 @@ namespace VC3.Tests
         [Test]
         public void DeleteGridRowsRemovesTheStepsAndRenumbers()
         {
-            LoadExample();
+            Load(Example);
             OnModal(dialog =>
             {
                 Assert.That(Find<NumericUpDown>(dialog, "upDownTo").Maximum, Is.EqualTo(4));
@@ -68,7 +60,7 @@ namespace VC3.Tests
         public void DeleteRowsOnAnEmptyGridWarns()
         {
             string message = null;
-            OnModal(box => { message = Message(box); Press(box, "OK"); });
+            OnMessageBox(text => message = text);
             Click("toolStripDeleteRow");
             Assert.That(message, Is.EqualTo("No Sequence to Delete!"));
         }
@@ -76,7 +68,7 @@ namespace VC3.Tests
         [Test]
         public void CopyAndPasteInsertsTheCopiedStepsAtTheStep()
         {
-            LoadExample();
+            Load(Example);
             OnModal(dialog =>
             {
                 Assert.That(Find<NumericUpDown>(dialog, "upDownPaste").Maximum, Is.EqualTo(5));

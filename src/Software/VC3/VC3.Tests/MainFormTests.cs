@@ -10,15 +10,20 @@ namespace VC3.Tests
 {
     public class MainFormTests : FormDriver
     {
-        private string Example
+        //the message box that loading this file shows
+        private string LoadRefused(string content)
         {
-            get { return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "4chanl_Examples", "Example.csv"); }
-        }
-
-        private void Load(string path)
-        {
-            OnModal(dialog => ChooseFile(dialog, path));
+            string file = Path.GetTempFileName();
+            File.WriteAllText(file, content);
+            string message = null;
+            OnModal(dialog =>
+            {
+                OnMessageBox(text => message = text);
+                ChooseFile(dialog, file);
+            });
             Click("toolStripLoadForm");
+            File.Delete(file);
+            return message;
         }
 
         private bool Lit(Control indicator)
@@ -147,25 +152,9 @@ namespace VC3.Tests
             Assert.That(form.GridDataList[0].WaitForTrigger, Is.True);
             Assert.That(form.GridDataList[0].TurnOnPressure, Is.EqualTo("3.5"));
 
-            File.WriteAllText(file, "8\n1,2000,false,None,5\n");
-            string message = null;
-            OnModal(dialog =>
-            {
-                OnModal(box => { message = Message(box); Press(box, "OK"); });
-                ChooseFile(dialog, file);
-            });
-            Click("toolStripLoadForm");
-            Assert.That(message, Does.Contain("made for 8 channel manifold"));
-
-            File.WriteAllText(file, "4\n1,2000,false,None,high\n");
-            OnModal(dialog =>
-            {
-                OnModal(box => { message = Message(box); Press(box, "OK"); });
-                ChooseFile(dialog, file);
-            });
-            Click("toolStripLoadForm");
-            Assert.That(message, Does.StartWith("Could not read file from disk."));
             File.Delete(file);
+            Assert.That(LoadRefused("8\n1,2000,false,None,5\n"), Does.Contain("made for 8 channel manifold"));
+            Assert.That(LoadRefused("4\n1,2000,false,None,high\n"), Does.StartWith("Could not read file from disk."));
         }
 
         [Test]
@@ -268,7 +257,7 @@ namespace VC3.Tests
             Load(Example);
             DataGridView grid = Field<DataGridView>("grid1");
             string message = null;
-            OnModal(box => { message = Message(box); Press(box, "OK"); });
+            OnMessageBox(text => message = text);
             grid.CurrentCell = grid.Rows[0].Cells[1];
             grid.BeginEdit(true);
             grid.EditingControl.Text = "0";

@@ -36,7 +36,7 @@ namespace VC3.Tests
                 if (unplugFirst)
                 {
                     form.VC3HID.USBDevices.Unplug();
-                    OnModal(box => { shown = Message(box); Press(box, "OK"); });
+                    OnMessageBox(text => shown = text);
                 }
                 Find<Button>(dialog, "buttonUpdate").PerformClick();
                 if (!unplugFirst)
