@@ -77,6 +77,7 @@ namespace VC3.Tests
             Until(() => (Device.Valves & (1 << 4)) == 0);
 
             Click("BANK2");
+            Click("BANK2");
             Raise(form, "OnKeyDown", new KeyEventArgs(Keys.F1));
             Until(() => Field<ToolStripItem>("cmd21").BackColor == Color.LimeGreen);
         }
@@ -134,27 +135,47 @@ namespace VC3.Tests
             Load(Example);
             Assert.That(form.GridDataList.Select(r => r.ValveChannel), Is.EqualTo(new[] { 1, 2, 3, 4 }));
             Assert.That(form.GridDataList[2].TurnOnPressure, Is.EqualTo("7.5"));
+            form.GridDataList[1].Alt = true;
+            form.GridDataList[1].Flush = true;
+            form.GridDataList[1].FlushT = 300;
+            form.GridDataList[3].Stepdelay = 700;
 
             string saved = Path.GetTempFileName() + ".csv";
             OnModal(dialog => ChooseFile(dialog, saved));
             Click("toolStripSaveForm");
-            Assert.That(File.ReadAllLines(saved), Is.EqualTo(new[] { "4", "1,2000,False,None,5", "2,1000,False,None,5", "3,1500,False,None,7.5", "4,500,False,None,5" }));
+            Assert.That(File.ReadAllLines(saved), Is.EqualTo(new[] { "4", "1,2000,False,None,5,False,False,0,0", "2,1000,False,None,5,True,True,300,0",
+                "3,1500,False,None,7.5,False,False,0,0", "4,500,False,None,5,False,False,0,700" }));
+
+            Load(saved);
             File.Delete(saved);
+            Assert.That(form.GridDataList.Select(r => new { r.Alt, r.Flush, r.FlushT, r.Stepdelay }), Is.EqualTo(new[] {
+                new { Alt = false, Flush = false, FlushT = 0u, Stepdelay = 0u }, new { Alt = true, Flush = true, FlushT = 300u, Stepdelay = 0u },
+                new { Alt = false, Flush = false, FlushT = 0u, Stepdelay = 0u }, new { Alt = false, Flush = false, FlushT = 0u, Stepdelay = 700u } }));
         }
 
         [Test]
         public void LoadStopsAtARowOutsideTheLimitsAndRefusesAnotherManifold()
         {
-            string file = Path.GetTempFileName();
-            File.WriteAllText(file, "4\n2,100,true,Saline,3.3\n3,10,false,None,5\n4,100,false,None,5\n");
-            Load(file);
-            Assert.That(form.GridDataList.Count, Is.EqualTo(1));
+            DataGridView grid = Field<DataGridView>("grid1");
+            Assert.That(LoadRefused("4\n2,100,true,Saline,3.3\n16,100,false,None,5\n3,100,false,None,40\n4,100,false,None,5\n"),
+                Is.EqualTo("Sequence 3 has error. Only previous sequences are loaded"));
+            Assert.That(form.GridDataList.Select(r => r.ValveChannel), Is.EqualTo(new[] { 2, 16 }));
             Assert.That(form.GridDataList[0].WaitForTrigger, Is.True);
             Assert.That(form.GridDataList[0].TurnOnPressure, Is.EqualTo("3.5"));
+            Assert.That(grid.Rows.Count, Is.EqualTo(2));
 
-            File.Delete(file);
+            Load(Example);
             Assert.That(LoadRefused("8\n1,2000,false,None,5\n"), Does.Contain("made for 8 channel manifold"));
-            Assert.That(LoadRefused("4\n1,2000,false,None,high\n"), Does.StartWith("Could not read file from disk."));
+            Assert.That(grid.Rows.Count, Is.EqualTo(form.GridDataList.Count));
+            Load(Example);
+            Assert.That(LoadRefused("4\n1,2000,false,None,5\n2,2000,false,None,high\n"), Does.StartWith("Could not read file from disk."));
+            Assert.That(grid.Rows.Count, Is.EqualTo(form.GridDataList.Count));
+            Load(Example);
+            string file = Path.GetTempFileName();
+            File.WriteAllText(file, "four\n1,2000,false,None,5\n");
+            Load(file);
+            File.Delete(file);
+            Assert.That(grid.Rows.Count, Is.EqualTo(form.GridDataList.Count));
         }
 
         [Test]
@@ -184,10 +205,21 @@ namespace VC3.Tests
         {
             PowerOn();
             Load(Example);
+            form.GridDataList[0].Alt = true;
+            form.GridDataList[0].Flush = true;
+            form.GridDataList[0].FlushT = 100;
             Click("toolStripDownload");
             DataGridView grid = Field<DataGridView>("grid1");
             Click("toolStripStart");
             Until(() => grid.Rows[0].DefaultCellStyle.BackColor == Color.Red);
+
+            //the step's Alt, flush and pressure are applied once, not again on each status change within it
+            Field<NumericUpDown>("SETPressure").Value = 10;
+            Pump(300);
+            Assert.That(Device.Step, Is.EqualTo(0));
+            Assert.That(Field<NumericUpDown>("SETPressure").Value, Is.EqualTo(10));
+            Assert.That(Device.Received.Count(r => r[0] == 11), Is.EqualTo(1));
+            Assert.That(Device.Received.Count(r => r[0] == 7 && r[1] == 3), Is.EqualTo(1));
 
             Click("toolStripPause");
             Until(() => Field<ToolStripItem>("toolStripPause").BackColor == Color.Yellow);
@@ -216,6 +248,19 @@ namespace VC3.Tests
             Assert.That(Field<NumericUpDown>("upDownLoopFrom").Value, Is.EqualTo(1));
             Field<NumericUpDown>("upDownLoopNumber").Value = 2;
             Assert.That(Field<NumericUpDown>("upDownLoopFrom").Value, Is.EqualTo(2));
+
+            //a shorter sequence loaded while the device runs the longer one, with loop 2 past its end
+            Field<NumericUpDown>("upDownLoopTo").Value = 4;
+            Field<NumericUpDown>("upDownLoopCount").Value = 2;
+            Field<NumericUpDown>("upDownLoopNumber").Value = 1;
+            Click("toolStripDownload");
+            Click("toolStripStart");
+            Until(() => Device.Step == 1);
+            string file = Path.GetTempFileName();
+            File.WriteAllText(file, "4\n1,2000,false,None,5\n");
+            Load(file);
+            File.Delete(file);
+            Until(() => Device.Step == 2);//under Mono a throwing status update fails this wait
 
             Click("toolStripLoop");
             Assert.That(Field<Control>("toolStripLoopContent").Enabled, Is.False);

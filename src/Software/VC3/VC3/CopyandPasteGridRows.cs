@@ -21,6 +21,8 @@ namespace VC3PLUS
             upDownFrom.Maximum = mainForm.currentRowCounts - 1;
             upDownTo.Maximum = mainForm.currentRowCounts - 1;
             upDownPaste.Maximum = mainForm.currentRowCounts;
+            upDownFrom.Minimum = 1;//a Maximum of 0 on an empty grid lowered them
+            upDownTo.Minimum = 1;
         }
 
         private void buttonOK_Click(object sender, EventArgs e)

@@ -265,8 +265,8 @@ namespace VC3PLUS
             if (openFileDialog1.ShowDialog() == DialogResult.OK)
             {
                 //csv file is expected to be comma delimected, first line holds the channel count
-                //{Valve} , {PeriodInMS} , {WaitForTrigger?} , {Solution} , {Pressure}
-                //SampleData: 1,2000,false,None,5
+                //{Valve} , {PeriodInMS} , {WaitForTrigger?} , {Solution} , {Pressure} [, {Alt} , {Flush} , {FlushTimeInMS} , {StepDelayInMS}]
+                //SampleData: 1,2000,false,None,5 or 1,2000,false,None,5,false,false,0,0
                 try
                 {
                     if ((myStream = openFileDialog1.OpenFile()) != null)
@@ -291,15 +291,18 @@ namespace VC3PLUS
                                         while (!read_CSV_File.EndOfStream && GridLoadCount < maximumSequenceCounts)
                                         {
                                             int tempValveNumber; uint tempValveTiming; bool tempTrigger;
+                                            bool tempAlt = false, tempFlush = false; uint tempFlushT = 0, tempStepdelay = 0;
                                             string tempSolution, tempPressure;
                                             string input = read_CSV_File.ReadLine();//read next line
                                             string[] values = input.Split(',');
-                                            if (values.Count() == 5)
+                                            if (values.Count() == 5 || values.Count() == 9)
                                             {
                                                 if (
                                                 int.TryParse(values[0], out tempValveNumber) &&
                                                 uint.TryParse(values[1], out tempValveTiming) &&
-                                                bool.TryParse(values[2], out tempTrigger)
+                                                bool.TryParse(values[2], out tempTrigger) &&
+                                                (values.Count() == 5 || bool.TryParse(values[5], out tempAlt) && bool.TryParse(values[6], out tempFlush) &&
+                                                uint.TryParse(values[7], out tempFlushT) && uint.TryParse(values[8], out tempStepdelay))
                                                 )
 
                                                 {
@@ -308,18 +311,22 @@ namespace VC3PLUS
                                                     mycell = Math.Round(mycell * 2, MidpointRounding.AwayFromZero) / 2;
                                                     tempPressure = mycell.ToString();
 
-                                                    if (tempValveNumber > 0 && tempValveNumber < 16 && tempValveTiming >= minimumTurnOnTime && !(tempValveTiming > maximumTurnOnTime))//Restrictions must align with MainForm.cs grid1_CellValidating method
+                                                    if (tempValveNumber > 0 && tempValveNumber <= 16 && tempValveTiming >= minimumTurnOnTime && !(tempValveTiming > maximumTurnOnTime) && mycell >= 0 && mycell <= 29.5)//Restrictions must align with MainForm.cs grid1_CellValidating method
                                                     {
                                                         GridDataOperation(GridDataList.Count() + 1, 1, GridOperation.GridAdd, tempValveNumber, tempValveTiming, tempTrigger, tempSolution, tempPressure);
+                                                        GridData loaded = GridDataList.Last();
+                                                        loaded.Alt = tempAlt; loaded.Flush = tempFlush; loaded.FlushT = tempFlushT; loaded.Stepdelay = tempStepdelay;
                                                         gridValueLoaded = true;
                                                     }
                                                     else
                                                     {
+                                                        gridValueLoaded = false;
                                                         break;
                                                     }
                                                 }
                                                 else
                                                 {
+                                                    gridValueLoaded = false;
                                                     break;
                                                 }
                                                 GridLoadCount++;
@@ -331,11 +338,7 @@ namespace VC3PLUS
                                             MessageBox.Show(string.Format("Maximum sequence count has reached. Only first {0} sequences are loaded",
                                                 maximumSequenceCounts.ToString()), "Warning");
                                         }
-                                        if (gridValueLoaded == true)
-                                        {
-                                            DataBinding();
-                                        }
-                                        else
+                                        if (gridValueLoaded == false)
                                         {
                                             MessageBox.Show(string.Format("Sequence {0} has error. Only previous sequences are loaded",
                                                 GridLoadCount + 1), "Error!");
@@ -352,6 +355,7 @@ namespace VC3PLUS
                         finally
                         {
                             if (myStream != null) myStream.Dispose();
+                            DataBinding();//the list is cleared above, whether the file is taken or refused
                         }
                     }
                 }
@@ -381,8 +385,8 @@ namespace VC3PLUS
             if (openFileDialog1.ShowDialog() == DialogResult.OK)
             {
                 //csv file is written comma delimected, first line holds the channel count
-                //{Valve} , {PeriodInMS} , {WaitForTrigger?} , {Solution} , {Pressure}
-                //SampleData: 1,2000,false,None,5
+                //{Valve} , {PeriodInMS} , {WaitForTrigger?} , {Solution} , {Pressure} , {Alt} , {Flush} , {FlushTimeInMS} , {StepDelayInMS}
+                //SampleData: 1,2000,false,None,5,false,false,0,0
                 try
                 {
                     if (openFileDialog1.FileName != "")
@@ -396,9 +400,13 @@ namespace VC3PLUS
                                     line2 = GridDataList[i].TurnOnTime.ToString(),
                                     line3 = GridDataList[i].WaitForTrigger.ToString(),
                                     line4 = GridDataList[i].Solution.ToString(),
-                                    line5 = GridDataList[i].TurnOnPressure.ToString();
-                            string lines = string.Format("{0},{1},{2},{3},{4}",
-                                line1, line2, line3, line4, line5);
+                                    line5 = GridDataList[i].TurnOnPressure.ToString(),
+                                    line6 = GridDataList[i].Alt.ToString(),
+                                    line7 = GridDataList[i].Flush.ToString(),
+                                    line8 = GridDataList[i].FlushT.ToString(),
+                                    line9 = GridDataList[i].Stepdelay.ToString();
+                            string lines = string.Format("{0},{1},{2},{3},{4},{5},{6},{7},{8}",
+                                line1, line2, line3, line4, line5, line6, line7, line8, line9);
                             output.AppendLine(lines);
                         }
                         System.IO.File.WriteAllText(openFileDialog1.FileName, output.ToString());
@@ -561,6 +569,8 @@ namespace VC3PLUS
             
             int newIntValue = -1;
             bool isIntType = int.TryParse(Convert.ToString(e.FormattedValue), out newIntValue);
+            uint newUintValue;
+            bool isUintType = uint.TryParse(Convert.ToString(e.FormattedValue), out newUintValue);
 
 
             double pressmeasure=29.5;
@@ -579,7 +589,7 @@ namespace VC3PLUS
             }
             else if (e.ColumnIndex == 2) //time column
             {
-                if (!isIntType || newIntValue < minimumTurnOnTime || newIntValue > maximumTurnOnTime)
+                if (!isUintType || newUintValue < minimumTurnOnTime || newUintValue > maximumTurnOnTime)
                 {
                     e.Cancel = true;
                     MessageBox.Show(string.Format("Please Enter a Valid Valve Open Time from {0}ms to {1}ms ",
@@ -774,7 +784,7 @@ namespace VC3PLUS
         }
         private void resetGrid1()
         {
-            SequencePreviousExecutionStep = 0;
+            SequencePreviousExecutionStep = -1;
             SequenceCurrentExecutionStep = 0;
             for (int i = 0; i < grid1.Rows.Count; i++)
                 grid1.Rows[i].DefaultCellStyle.BackColor = Color.White;
@@ -1052,7 +1062,8 @@ namespace VC3PLUS
                 Flush_forceOFF = true;
                 if (grid1.Rows.Count > 0 && SequenceCurrentExecutionStep < grid1.Rows.Count)
                 {
-                    if (SequencePreviousExecutionStep >= 0)
+                    bool newStep = SequenceCurrentExecutionStep != SequencePreviousExecutionStep;//a step's flush, pressure and Alt are applied once
+                    if (SequencePreviousExecutionStep >= 0 && SequencePreviousExecutionStep < grid1.Rows.Count)
                         grid1.Rows[SequencePreviousExecutionStep].DefaultCellStyle.BackColor = Color.White;
                     if (SequenceCurrentExecutionStep >= 0)
                     {
@@ -1060,7 +1071,7 @@ namespace VC3PLUS
                         {
                             uint flush = (uint)this.grid1.Rows[SequenceCurrentExecutionStep].Cells[8].Value;
                             bool flushT = (bool)this.grid1.Rows[SequenceCurrentExecutionStep].Cells[7].Value;
-                            if (object.Equals(true, flushT))
+                            if (object.Equals(true, flushT) && newStep)
                             {
                                 byte[] send = new byte[64];
                                 send[0] = 7;
@@ -1081,18 +1092,18 @@ namespace VC3PLUS
                             else grid1.FirstDisplayedScrollingRowIndex = 0;
 
                             decimal pres = Convert.ToDecimal(grid1.Rows[SequenceCurrentExecutionStep].Cells[5].Value);
-                            if (pres != 0)
+                            if (pres != 0 && newStep)
                                 this.SETPressure.Value = pres;
-                            else
+                            else if (newStep)
                                 this.SETPressure.Value = new decimal(5, 0, 0, false, 1);
                             bool AltValveOff = (bool)this.grid1.Rows[SequenceCurrentExecutionStep].Cells[6].Value;
 
                             bool AltValveOn = false;
-                            if(SequenceCurrentExecutionStep>0)AltValveOn = (bool)this.grid1.Rows[SequencePreviousExecutionStep].Cells[6].Value;
+                            if(SequencePreviousExecutionStep>=0 && SequencePreviousExecutionStep<grid1.Rows.Count)AltValveOn = (bool)this.grid1.Rows[SequencePreviousExecutionStep].Cells[6].Value;
 
 
 
-                            if (AltValveOff)
+                            if (AltValveOff && newStep)
                             {
                                 byte[] send = new byte[64];
                                 send[0] = 11;
@@ -1121,15 +1132,15 @@ namespace VC3PLUS
             {
                 if (loops_memo[1, 2] > 0)
                 {
-                    for (int i = loops_memo[1, 0] - 1; i < loops_memo[1, 1]; i++)
+                    for (int i = loops_memo[1, 0] - 1; i < loops_memo[1, 1] && i + 1 < grid1.Rows.Count; i++)
                         grid1.Rows[i + 1].DefaultCellStyle.BackColor = Color.LightYellow;
                 }
                 if (loops_memo[2, 2] > 0)
                 {
-                    for (int i = loops_memo[2, 0] - 1; i < loops_memo[2, 1]; i++)
+                    for (int i = loops_memo[2, 0] - 1; i < loops_memo[2, 1] && i + 1 < grid1.Rows.Count; i++)
                         grid1.Rows[i + 1].DefaultCellStyle.BackColor = Color.LightBlue;
                 }
-                if ((status[4] & 0x20) != 0)//is executing
+                if ((status[4] & 0x20) != 0 && SequenceCurrentExecutionStep < grid1.Rows.Count)//is executing
                     grid1.Rows[SequenceCurrentExecutionStep].DefaultCellStyle.BackColor = Color.Red;
             }
             //Find out firmware version
@@ -1853,14 +1864,16 @@ namespace VC3PLUS
             if (e.ColumnIndex == 3 && e.RowIndex == -1)
             {
                
-                Image img = Resources.Trig_header;
-                img = new Bitmap(img, grid1.ColumnHeadersHeight, grid1.ColumnHeadersHeight);//overkill, but the simplest way to make it square
+                Image header = Resources.Trig_header;
+                Image img = new Bitmap(header, grid1.ColumnHeadersHeight, grid1.ColumnHeadersHeight);//overkill, but the simplest way to make it square
                 Rectangle r1 = new Rectangle(e.CellBounds.Left + e.CellBounds.Width - grid1.ColumnHeadersHeight, 0,
                                               grid1.ColumnHeadersHeight, grid1.ColumnHeadersHeight);
                 Rectangle r2 = new Rectangle(0, 0, grid1.ColumnHeadersHeight, grid1.ColumnHeadersHeight);//to be used as cropping shape of image
                 e.PaintBackground(e.CellBounds, true);
                 e.PaintContent(e.CellBounds);
                 e.Graphics.DrawImage(img, r1, r2, GraphicsUnit.Pixel);
+                img.Dispose();
+                header.Dispose();
                 e.Handled = true;
             }
             else e.Handled = false;
@@ -1928,7 +1941,7 @@ namespace VC3PLUS
 
         private void BANK2_Click(object sender, EventArgs e)
         {
-            BANK_Switch = !BANK_Switch;
+            BANK_Switch = true;
             byte[] send = new byte[64];
             send[0] = 13;//first byte stand for mode
             send[1] = 1;

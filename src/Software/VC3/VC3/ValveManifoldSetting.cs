@@ -24,6 +24,12 @@ namespace VC3PLUS
         //valve on-time limits that loading, the grid and AddGridRow check
         private void buttonOK_Click(object sender, EventArgs e)
         {
+            if (upDownMinimum.Value > upDownMaximum.Value)
+            {
+                MessageBox.Show("The minimum on time must not exceed the maximum on time!", "Warning");
+                DialogResult = DialogResult.None;
+                return;
+            }
             mainForm.minimumTurnOnTime = (uint)upDownMinimum.Value;
             mainForm.maximumTurnOnTime = (uint)upDownMaximum.Value;
         }

@@ -29,6 +29,7 @@ namespace VC3PLUS
                 labelFile.Text = openFileDialog1.FileName;
                 labelStatus.Text = "";
             }
+            openFileDialog1.Dispose();
         }
 
         //report 10: begin, the file in data reports of at most 61 bytes, end
@@ -44,7 +45,16 @@ namespace VC3PLUS
                 MessageBox.Show("Please choose a firmware file first!", "Warning");
                 return;
             }
-            byte[] firmware = File.ReadAllBytes(labelFile.Text);
+            byte[] firmware;
+            try
+            {
+                firmware = File.ReadAllBytes(labelFile.Text);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("Could not read file from disk. Original error: " + ex.Message, "Error");
+                return;
+            }
             byte[] send = new byte[64];
             send[0] = 10;
             send[1] = 0;
