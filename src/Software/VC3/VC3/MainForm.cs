@@ -1095,7 +1095,7 @@ namespace VC3PLUS
                             if (pres != 0 && newStep)
                                 this.SETPressure.Value = pres;
                             else if (newStep)
-                                this.SETPressure.Value = new decimal(5, 0, 0, false, 1);
+                                this.SETPressure.Value = 0.5m;
                             bool AltValveOff = (bool)this.grid1.Rows[SequenceCurrentExecutionStep].Cells[6].Value;
 
                             bool AltValveOn = false;
