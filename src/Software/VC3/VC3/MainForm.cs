@@ -1069,17 +1069,17 @@ namespace VC3PLUS
                     {
                         if (SequenceCurrentExecutionStep < grid1.Rows.Count)
                         {
-                            uint flush = (uint)this.grid1.Rows[SequenceCurrentExecutionStep].Cells[8].Value;
-                            bool flushT = (bool)this.grid1.Rows[SequenceCurrentExecutionStep].Cells[7].Value;
-                            if (object.Equals(true, flushT) && newStep)
+                            uint flushTime = (uint)this.grid1.Rows[SequenceCurrentExecutionStep].Cells[8].Value;
+                            bool flush = (bool)this.grid1.Rows[SequenceCurrentExecutionStep].Cells[7].Value;
+                            if (flush && newStep)
                             {
                                 byte[] send = new byte[64];
                                 send[0] = 7;
                                 send[1] = 3;
-                                send[2] = (byte)(flush >> 24);
-                                send[3] = (byte)(flush >> 16);
-                                send[4] = (byte)(flush >> 8);
-                                send[5] = (byte)(flush);
+                                send[2] = (byte)(flushTime >> 24);
+                                send[3] = (byte)(flushTime >> 16);
+                                send[4] = (byte)(flushTime >> 8);
+                                send[5] = (byte)(flushTime);
                                 VC3HID.DataTransferOut(send);
                             }
 
