@@ -1096,14 +1096,11 @@ namespace VC3PLUS
                                 this.SETPressure.Value = pres;
                             else if (newStep)
                                 this.SETPressure.Value = 0.5m;
-                            bool AltValveOff = (bool)this.grid1.Rows[SequenceCurrentExecutionStep].Cells[6].Value;
-
-                            bool AltValveOn = false;
-                            if(SequencePreviousExecutionStep>=0 && SequencePreviousExecutionStep<grid1.Rows.Count)AltValveOn = (bool)this.grid1.Rows[SequencePreviousExecutionStep].Cells[6].Value;
+                            bool stepAlt = (bool)this.grid1.Rows[SequenceCurrentExecutionStep].Cells[6].Value;
 
 
 
-                            if (AltValveOff && newStep)
+                            if (stepAlt && newStep)
                             {
                                 byte[] send = new byte[64];
                                 send[0] = 11;
