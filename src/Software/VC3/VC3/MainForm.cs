@@ -280,13 +280,13 @@ namespace VC3PLUS
                             myStream = null;
 
                             //read valve counts version
-                            int fileRevision;
+                            int fileChannelCounts;
                             using (StreamReader i = read_CSV_File)
                             {
                                 string line = read_CSV_File.ReadLine();
-                                if (int.TryParse(line, out fileRevision))
+                                if (int.TryParse(line, out fileChannelCounts))
                                 {
-                                    if (fileRevision <= channelCounts)
+                                    if (fileChannelCounts <= channelCounts)
                                     {
                                         while (!read_CSV_File.EndOfStream && GridLoadCount < maximumSequenceCounts)
                                         {
@@ -346,7 +346,7 @@ namespace VC3PLUS
                                     }
                                     else
                                     {
-                                        string ErrorMessage = string.Format("Current sequence file is made for {0} channel manifold, while application is set to use with {1} channel manifold. Please use correct sequence file.", fileRevision, channelCounts);
+                                        string ErrorMessage = string.Format("Current sequence file is made for {0} channel manifold, while application is set to use with {1} channel manifold. Please use correct sequence file.", fileChannelCounts, channelCounts);
                                         MessageBox.Show(ErrorMessage, "Error");
                                     }
                                 }
@@ -375,23 +375,23 @@ namespace VC3PLUS
 
         private void save_form()
         {
-            SaveFileDialog openFileDialog1 = new SaveFileDialog();
+            SaveFileDialog saveFileDialog1 = new SaveFileDialog();
             if (fileOpenCount == 0)
-                openFileDialog1.InitialDirectory = "c:\\";
+                saveFileDialog1.InitialDirectory = "c:\\";
             else
-                openFileDialog1.InitialDirectory = "";
-            openFileDialog1.Filter = "Comma Seperated Files (*.CSV)|*.csv";
-            openFileDialog1.RestoreDirectory = false;
-            if (openFileDialog1.ShowDialog() == DialogResult.OK)
+                saveFileDialog1.InitialDirectory = "";
+            saveFileDialog1.Filter = "Comma Seperated Files (*.CSV)|*.csv";
+            saveFileDialog1.RestoreDirectory = false;
+            if (saveFileDialog1.ShowDialog() == DialogResult.OK)
             {
                 //csv file is written comma delimected, first line holds the channel count
                 //{Valve} , {PeriodInMS} , {WaitForTrigger?} , {Solution} , {Pressure} , {Alt} , {Flush} , {FlushTimeInMS} , {StepDelayInMS}
                 //SampleData: 1,2000,false,None,5,false,false,0,0
                 try
                 {
-                    if (openFileDialog1.FileName != "")
+                    if (saveFileDialog1.FileName != "")
                     {
-                        this.Text = "Saved " + openFileDialog1.FileName;
+                        this.Text = "Saved " + saveFileDialog1.FileName;
                         StringBuilder output = new StringBuilder();
                         output.AppendLine(channelCounts.ToString());//first line represent valves counts
                         for (int i = 0; i < GridDataList.Count; i++)
@@ -409,7 +409,7 @@ namespace VC3PLUS
                                 line1, line2, line3, line4, line5, line6, line7, line8, line9);
                             output.AppendLine(lines);
                         }
-                        System.IO.File.WriteAllText(openFileDialog1.FileName, output.ToString());
+                        System.IO.File.WriteAllText(saveFileDialog1.FileName, output.ToString());
                         toolStripSaveForm.BackColor = Color.LightGreen;
 
                     }
@@ -573,7 +573,7 @@ namespace VC3PLUS
             bool isUintType = uint.TryParse(Convert.ToString(e.FormattedValue), out newUintValue);
 
 
-            double pressmeasure=29.5;
+            double maxPressure=29.5;
             double newDoubleValue;
             bool isDoubleType = double.TryParse(Convert.ToString(e.FormattedValue), out newDoubleValue);
 
@@ -598,11 +598,11 @@ namespace VC3PLUS
             }
             else if (e.ColumnIndex == 5)
             {
-                if (!isDoubleType || newDoubleValue < 0 || newDoubleValue > pressmeasure)
+                if (!isDoubleType || newDoubleValue < 0 || newDoubleValue > maxPressure)
                 {
                     e.Cancel = true;
                     MessageBox.Show(string.Format("Please Enter a Valid Pressure Valve from {0}PSI to {1}PSI ",
-                        0, pressmeasure), "Warning");
+                        0, maxPressure), "Warning");
                 }
             }
             else if (e.ColumnIndex == 8) //time column
