@@ -212,11 +212,9 @@ namespace VC3PLUS
 
         private void RefreshDevice()
         {
-            bool tempBool;
-            tempBool = VC3HID.CheckUSB();
             LedBulb LEDDeviceConnectedled = LEDDeviceConnected.Controls[1] as LedBulb;
 
-            if (tempBool)
+            if (VC3HID.CheckUSB())
             {
                 deviceConnected = true;
 
@@ -281,7 +279,7 @@ namespace VC3PLUS
 
                             //read valve counts version
                             int fileChannelCounts;
-                            using (StreamReader i = read_CSV_File)
+                            using (read_CSV_File)
                             {
                                 string line = read_CSV_File.ReadLine();
                                 if (int.TryParse(line, out fileChannelCounts))
@@ -1039,11 +1037,11 @@ namespace VC3PLUS
             pressread = status[13];
             if (!SwitchUnits)
             {
-                pressmeasure = (double)(pressread - 0.1224) / 2.6626;
+                pressmeasure = (pressread - 0.1224) / 2.6626;
             }
             else
             {
-                pressmeasure = ((double)(pressread - 0.1224) / 2.6626)*6.89467;
+                pressmeasure = ((pressread - 0.1224) / 2.6626)*6.89467;
             }
             if (pressmeasure > 0)
             {
@@ -1189,14 +1187,14 @@ namespace VC3PLUS
             setSpikeTimeToolStripMenuItem.Enabled = false;
             Flush.Enabled = false;
             Flush.BackColor = this.toolStrip3.BackColor;
-            Flush.ForeColor = System.Drawing.Color.FromName("ControlText"); ;
+            Flush.ForeColor = System.Drawing.Color.FromName("ControlText");
             SETPressure.Enabled = false;
             ALT.Enabled = false;
             toolStripRecord.Enabled = false;
             toolStripRecord.Text = "RECoff";
             ALT.Tag = 0;
             ALT.BackColor = this.toolStrip3.BackColor;
-            ALT.ForeColor = System.Drawing.Color.FromName("ControlText"); ;
+            ALT.ForeColor = System.Drawing.Color.FromName("ControlText");
             disableSpill.BackColor = System.Drawing.SystemColors.Control;
             toolStripDownload.BackColor = System.Drawing.Color.LightGray;
             BANK1.Enabled = false;
@@ -1729,7 +1727,7 @@ namespace VC3PLUS
         private void cmdValve_MouseDown(object sender, MouseEventArgs e)
         {
             string command = (sender as ToolStripButton).Tag.ToString();
-            string text = (sender as ToolStripButton).Text.ToString();
+            string text = (sender as ToolStripButton).Text;
             { 
                 if (!TTL_en)
                 {
@@ -1759,7 +1757,7 @@ namespace VC3PLUS
         }
         private void cmdValve_MouseUp(object sender, MouseEventArgs e)
         {
-            string text = (sender as ToolStripButton).Text.ToString();
+            string text = (sender as ToolStripButton).Text;
             if (!TTL_en&&!Rec_en)
                 VC3HID.ButtonPress(1, (byte)((Convert.ToInt32(text))-1));
 
@@ -1771,7 +1769,7 @@ namespace VC3PLUS
 
         private void cmdB2Valve_MouseDown(object sender, MouseEventArgs e)
         {
-            string text = (sender as ToolStripButton).Text.ToString();
+            string text = (sender as ToolStripButton).Text;
             {
                 if (!TTL_en)
                 {
@@ -1785,7 +1783,7 @@ namespace VC3PLUS
         }
         private void cmdB2Valve_MouseUp(object sender, MouseEventArgs e)
         {
-            string text = (sender as ToolStripButton).Text.ToString();
+            string text = (sender as ToolStripButton).Text;
             if (!TTL_en&&!Rec_en)
                 VC3HID.ButtonPress(1, (byte)((Convert.ToInt32(text)) + 7));
 
@@ -1798,10 +1796,10 @@ namespace VC3PLUS
            double x;
             if (!SwitchUnits)
             {
-                x = ((double)SETPressure.Value) * 2.6626 + (double)0.1224;
+                x = ((double)SETPressure.Value) * 2.6626 + 0.1224;
             }
             else {
-                x = (double)(((double)SETPressure.Value) / 6.89467) * 2.6626 + (double)0.1224;
+                x = (((double)SETPressure.Value) / 6.89467) * 2.6626 + 0.1224;
         }
             
             send[1] = (byte)Convert.ToInt32(x);
@@ -1830,7 +1828,7 @@ namespace VC3PLUS
                 this.SETPressure_b.LargeChange = (int)(Convert.ToDouble(this.SETPressure_b.LargeChange) * 6.89467);
                 this.SETPressure_b.SmallChange = (int)(Convert.ToDouble(this.SETPressure_b.SmallChange) * 6.89467);
                 this.SETPressure.Value = (decimal)(Convert.ToDouble(this.SETPressure.Value) * 6.89467);
-                pressmeasure =  ((double)(pressread - 0.1224) / 2.6626)*6.89467;
+                pressmeasure =  ((pressread - 0.1224) / 2.6626)*6.89467;
                 if (pressmeasure > 0)
                 {
                     this.PressreadTextBox.Text = pressmeasure.ToString("0.00");
@@ -1847,7 +1845,7 @@ namespace VC3PLUS
                 this.SETPressure_b.LargeChange = 5;
                 this.SETPressure_b.SmallChange = 1;
                 this.SETPressure.Value = x;
-                pressmeasure = (double)(pressread - 0.1224) / 2.6626;
+                pressmeasure = (pressread - 0.1224) / 2.6626;
                 if (pressmeasure > 0)
                 {
                     this.PressreadTextBox.Text = pressmeasure.ToString("0.00");
